@@ -30,11 +30,7 @@ namespace My_UDP
 		{
 			if (components != null)
 			{
-				IDisposable d = components;
-				if (d != null)
-				{
-					((IDisposable)d).Dispose();
-				}
+				components.Dispose();
 			}
 		}
 		#region Windows Form Designer generated code
